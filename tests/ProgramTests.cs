@@ -14,7 +14,7 @@ namespace Tests
         public void PrintsItsResultAndExitsAfterAKey(string program, string expected)
         {
             string dll = Path.Combine(AppContext.BaseDirectory, program + ".dll");
-            var start = new ProcessStartInfo("script", $"-qec \"timeout 30 dotnet {dll}\" /dev/null")
+            var start = new ProcessStartInfo("script", $"-qec \"timeout --foreground 30 dotnet {dll}\" /dev/null")
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true
